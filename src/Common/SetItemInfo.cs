@@ -1,0 +1,12 @@
+using ProtoBuf;
+
+namespace obritia.Common {
+    /// <summary>
+    /// Element of ChangeRuneSetAns.setItemInfos and JDSaveData_v1.PerCharData.setItemInfos. No
+    /// caller reads or writes a member of it yet, so it declares none; an instance goes out as an
+    /// empty message.
+    /// </summary>
+    [ProtoContract]
+    public class SetItemInfo {
+    }
+}
