@@ -6,6 +6,6 @@ namespace obritia.Game {
     /// declares none; an instance goes out as an empty message.
     /// </summary>
     [global::ProtoBuf.ProtoContract()]
-    public class BossRaidBossInfo : object {
+    public class BossRaidBossInfo {
     }
 }

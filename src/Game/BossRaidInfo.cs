@@ -1,13 +1,12 @@
 using System.Collections.Generic;
 using ProtoBuf;
-using ProtoBuf.Meta;
 namespace obritia.Game {
     /// <summary>
     /// Each ProtoMember tag number is the field's identity on the wire. Renumbering or reusing a
     /// tag breaks exchange with builds that use the current numbers.
     /// </summary>
     [global::ProtoBuf.ProtoContract()]
-    public class BossRaidInfo : object {
+    public class BossRaidInfo {
         /// <summary>
         /// The lists have no setter, so deserialization appends into these instances. An empty list
         /// writes nothing and arrives empty, never null.
